@@ -15,15 +15,13 @@ public class Mouse_hide : MonoBehaviour
 	/// </summary>
 	public virtual void Update()
 	{
-		bool tempBool = true;
-
 		if (Input.GetKeyDown(KeyCode.Escape) && !pause && !justPushed)
 		{
 			pause = true;
 			justPushed = true;
 		}
 		// Without justPushed set just above, this check would undo the pause in the same frame.
-		if (Input.GetKeyDown(KeyCode.Escape) && pause == tempBool && !justPushed)
+		if (Input.GetKeyDown(KeyCode.Escape) && pause && !justPushed)
 		{
 			pause = false;
 			justPushed = true;
